@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Slime_Rancher.Chinese
 {
-    class Translation
+    public class Translation
     {
         private static Dictionary<string, string> lang;
 
