@@ -27,6 +27,10 @@ namespace Slime_Rancher.Chinese
                     }
                 }
             }
+            catch (System.Exception)
+            {
+                // A repeated key or an unreadable file ends the load; the entries read so far are used.
+            }
             finally
             {
                 // Runs even when loading throws, so the watermark entry exists whatever the
